@@ -1,0 +1,12 @@
+namespace Dtos;
+
+public class AccessoriesProducersViewDto
+{
+    public int ProducerId { get; set; }
+
+    public string? Name { get; set; }
+
+    public string? FamilyName { get; set; }
+
+    public int Subfamily { get; set; }
+}

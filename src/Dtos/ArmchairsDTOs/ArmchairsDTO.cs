@@ -1,0 +1,7 @@
+namespace DTOS.ArmchairsDTOs
+{
+    public class ArmchairsDTO : AddArmchairsDTO
+    {
+        public int ID { get; set; }
+    }
+}

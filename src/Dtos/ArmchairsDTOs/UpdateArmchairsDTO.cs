@@ -1,0 +1,7 @@
+namespace DTOS.ArmchairsDTOs
+{
+    public class UpdateArmchairsDTO : AddArmchairsDTO
+    {
+        public int ID { get; set; }
+    }
+}

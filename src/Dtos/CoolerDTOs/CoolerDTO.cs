@@ -1,0 +1,7 @@
+namespace DTOS.CoolerDTOs
+{
+    public class CoolerDTO : AddCoolerDTO
+    {
+        public int ID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DTOS.DrivesDTOs
+{
+    public class UpdateDrivesDTO : AddDrivesDTO
+    {
+        public int ID { get; set; }
+    }
+}

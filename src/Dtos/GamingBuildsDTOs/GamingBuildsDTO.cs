@@ -1,0 +1,7 @@
+namespace DTOS.GamingBuildsDTOs
+{
+    public class GamingBuildsDTO : AddGamingBuildsDTO
+    {
+        public int ID { get; set; }
+    }
+}

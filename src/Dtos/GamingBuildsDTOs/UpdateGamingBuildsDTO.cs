@@ -1,0 +1,7 @@
+namespace DTOS.GamingBuildsDTOs
+{
+    public class UpdateGamingBuildsDTO : AddGamingBuildsDTO
+    {
+        public int ID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DTOS.HeadphonesDTOs
+{
+    public class HeadphonesDTO : AddHeadphonesDTO
+    {
+        public int ID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DTOS.HeadphonesDTOs
+{
+    public class UpdateHeadphonesDTO : AddHeadphonesDTO
+    {
+        public int ID { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DTOS.IdentitiesDTO
+{
+    public class LogoutUser
+    {
+        public string Email { get; set; } = string.Empty;
+
+    }
+}

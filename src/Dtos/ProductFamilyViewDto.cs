@@ -1,0 +1,10 @@
+namespace Dtos;
+
+public partial class ProductFamilyViewDto
+{
+    public int? ParentId { get; set; }
+
+    public int? KeyId { get; set; }
+
+    public string? Name { get; set; }
+}

@@ -1,0 +1,16 @@
+namespace Dtos;
+
+public partial class StyleSeasonStockViewDto
+{
+    public int StoreId { get; set; }
+
+    public int StyleId { get; set; }
+
+    public int? SeasonId { get; set; }
+
+    public decimal? CommercialStockQuantity { get; set; }
+
+    public decimal? AvailableStockQuantity { get; set; }
+
+    public decimal? NotAvailableStockQuantity { get; set; }
+}
