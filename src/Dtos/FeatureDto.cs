@@ -1,0 +1,5 @@
+namespace Dtos;
+
+public partial class FeatureDto
+{
+}
